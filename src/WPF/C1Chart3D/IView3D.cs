@@ -1,3 +1,5 @@
+using System.Windows.Media.Media3D;
+
 namespace C1.WPF.C1Chart3D
 {
 	/// <summary>
