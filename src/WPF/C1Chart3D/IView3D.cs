@@ -7,7 +7,7 @@ namespace C1.WPF.C1Chart3D
 	/// </summary>
 	internal interface IView3D
 	{
-		System.Windows.Media.Media3D.Matrix3D Matrix { get; }
+		Matrix3D Matrix { get; }
 		Vector3D Eye { get; }
 		System.Collections.Generic.IDictionary<string, object> RenderOptions { get; }
 		
