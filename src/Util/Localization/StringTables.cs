@@ -18,10 +18,10 @@ namespace C1.Util.Localization {
 				htGetStr.Add("An argument of GetString() function", "***");
 
 				// Each form maps to its own nested table of item keys to localized text.
-				System.Collections.Hashtable f = new System.Collections.Hashtable();
-				f.Add("Item 1", "***");
-				f.Add("Item 2", "***");
-				htForms.Add("Name of the Form to be localized", f);
+				System.Collections.Hashtable form = new System.Collections.Hashtable();
+				form.Add("Item 1", "***");
+				form.Add("Item 2", "***");
+				htForms.Add("Name of the Form to be localized", form);
 			}
 		}
 	}
